@@ -1,1 +1,1 @@
-<%@ Page Language="C#" Inherits="_Default" Src="default.aspx.cdcab7d2.cs" %>
+<%@ Page Language="C#" Inherits="_Default" Src="Default.aspx.cs" %>
